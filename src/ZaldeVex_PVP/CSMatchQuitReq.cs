@@ -1,0 +1,24 @@
+namespace Out.ZaldeVex_PVP
+{
+/// <summary>
+/// Quit request carrying only the actor id; an unset id reads back as 0.
+/// </summary>
+[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSMatchQuitReq")]
+public class CSMatchQuitReq : global::ProtoBuf.IExtensible
+{
+  private int _iActorID = default(int);
+  [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"iActorID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+  [global::System.ComponentModel.DefaultValue(default(int))]
+  public int iActorID
+  {
+    get { return _iActorID; }
+    set { _iActorID = value; }
+  }
+  /// <summary>
+  /// Unknown fields land here instead of being dropped.
+  /// </summary>
+  private global::ProtoBuf.IExtension extensionObject;
+  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+}
