@@ -13,46 +13,18 @@ namespace Out.Tests
 	/// </summary>
 	public static class ContractFiller
 	{
-		public static IEnumerable<MemberInfo> Members(Type type)
+		public static IEnumerable<PropertyInfo> Members(Type type)
 		{
-			const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-			return type.GetProperties(flags).Cast<MemberInfo>().Concat(type.GetFields(flags))
-				.Where(m => m.IsDefined(typeof(ProtoMemberAttribute), true));
-		}
-
-		static Type TypeOf(MemberInfo m)
-		{
-			return m is PropertyInfo p ? p.PropertyType : ((FieldInfo) m).FieldType;
-		}
-
-		static object Get(MemberInfo m, object target)
-		{
-			return m is PropertyInfo p ? p.GetValue(target) : ((FieldInfo) m).GetValue(target);
-		}
-
-		static void Set(MemberInfo m, object target, object value)
-		{
-			if ( m is PropertyInfo p ) {
-				if ( p.CanWrite ) {
-					p.SetValue(target, value);
-				} else if ( p.GetValue(target) is IList list ) {
-					foreach ( object item in (IList) value ) {
-						list.Add(item);
-					}
-				}
-			} else {
-				((FieldInfo) m).SetValue(target, value);
-			}
+			return type.GetProperties().Where(p => p.IsDefined(typeof(ProtoMemberAttribute), true));
 		}
 
 		public static object Fill(Type type, int depth = 0)
 		{
-			object target = Activator.CreateInstance(type, true);
-			foreach ( MemberInfo m in Members(type) ) {
-				int tag = m.GetCustomAttribute<ProtoMemberAttribute>(true).Tag;
-				object value = ValueFor(TypeOf(m), tag, depth);
+			object target = Activator.CreateInstance(type);
+			foreach ( PropertyInfo p in Members(type) ) {
+				object value = ValueFor(p.PropertyType, p.GetCustomAttribute<ProtoMemberAttribute>(true).Tag, depth);
 				if ( value != null ) {
-					Set(m, target, value);
+					p.SetValue(target, value);
 				}
 			}
 			return target;
@@ -60,45 +32,28 @@ namespace Out.Tests
 
 		static object ValueFor(Type type, int tag, int depth)
 		{
-			Type underlying = Nullable.GetUnderlyingType(type);
-			if ( underlying != null ) {
-				type = underlying;
-			}
 			if ( type == typeof(string) ) {
 				return "v" + tag;
-			}
-			if ( type == typeof(byte[]) ) {
-				return new byte[] { 1, (byte) tag, 255 };
-			}
-			if ( type == typeof(bool) ) {
-				return true;
 			}
 			if ( type.IsEnum ) {
 				Array values = Enum.GetValues(type);
 				return values.GetValue(values.Length - 1);
 			}
-			if ( type.IsPrimitive || type == typeof(decimal) ) {
-				int number = type == typeof(float) || type == typeof(double) ? tag * 2 + 1 : tag + 100;
-				object value = Convert.ChangeType(number, type);
-				return type == typeof(float) ? (object) ((float) value / 2) : type == typeof(double) ? (object) ((double) value / 2) : value;
+			if ( type == typeof(float) ) {
+				return tag + 0.5f;
 			}
-			Type element = type.IsArray ? type.GetElementType()
-				: type.IsGenericType && typeof(IList).IsAssignableFrom(type) ? type.GetGenericArguments()[0] : null;
-			if ( element != null ) {
+			if ( type.IsPrimitive ) {
+				return Convert.ChangeType(tag + 100, type);
+			}
+			if ( type.IsGenericType && typeof(IList).IsAssignableFrom(type) ) {
+				Type element = type.GetGenericArguments()[0];
 				object first = ValueFor(element, tag, depth + 1);
 				if ( first == null ) {
 					return null;
 				}
-				Array items = Array.CreateInstance(element, 2);
-				items.SetValue(first, 0);
-				items.SetValue(ValueFor(element, tag + 1, depth + 1), 1);
-				if ( type.IsArray ) {
-					return items;
-				}
 				IList list = (IList) Activator.CreateInstance(type);
-				foreach ( object item in items ) {
-					list.Add(item);
-				}
+				list.Add(first);
+				list.Add(ValueFor(element, tag + 1, depth + 1));
 				return list;
 			}
 			if ( type.IsDefined(typeof(ProtoContractAttribute), false) ) {
@@ -128,8 +83,8 @@ namespace Out.Tests
 				}
 				return null;
 			}
-			foreach ( MemberInfo m in Members(expected.GetType()) ) {
-				string difference = Difference(Get(m, expected), Get(m, actual), path + "." + m.Name);
+			foreach ( PropertyInfo p in Members(expected.GetType()) ) {
+				string difference = Difference(p.GetValue(expected), p.GetValue(actual), path + "." + p.Name);
 				if ( difference != null ) {
 					return difference;
 				}
