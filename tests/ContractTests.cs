@@ -10,14 +10,6 @@ namespace Out.Tests
 {
 	public class ContractTests
 	{
-		static byte[] Write(object message)
-		{
-			using ( MemoryStream stream = new MemoryStream() ) {
-				Serializer.NonGeneric.Serialize(stream, message);
-				return stream.ToArray();
-			}
-		}
-
 		[Fact]
 		public void EveryContractWritesAndReadsBackItsValues()
 		{
@@ -27,12 +19,12 @@ namespace Out.Tests
 			foreach ( Type type in contracts ) {
 				try {
 					object filled = ContractFiller.Fill(type);
-					byte[] bytes = Write(filled);
+					byte[] bytes = Wire.Write(filled);
 					object read = RuntimeTypeModel.Default.Deserialize(new MemoryStream(bytes), null, type);
 					string difference = ContractFiller.Difference(filled, read, type.Name);
 					if ( difference != null ) {
 						faults.Add(difference);
-					} else if ( !Write(read).SequenceEqual(bytes) ) {
+					} else if ( !Wire.Write(read).SequenceEqual(bytes) ) {
 						faults.Add(type.FullName + ": bytes differ after a second write");
 					}
 				} catch ( Exception e ) {

@@ -1,26 +1,11 @@
-using System.IO;
 using Out.ZaldeVex_Proto;
 using Out.ZaldeVex_PVP;
-using ProtoBuf;
 using Xunit;
 
 namespace Out.Tests
 {
 	public class ProtocolTests
 	{
-		static byte[] Write<T>(T message)
-		{
-			using ( MemoryStream stream = new MemoryStream() ) {
-				Serializer.Serialize(stream, message);
-				return stream.ToArray();
-			}
-		}
-
-		static T Read<T>(byte[] bytes)
-		{
-			return Serializer.Deserialize<T>(new MemoryStream(bytes));
-		}
-
 		[Fact]
 		public void LoginReplyInMessageBodyReadsBackWithItsValues()
 		{
@@ -28,7 +13,7 @@ namespace Out.Tests
 			reply.astLoginSvrList.Add(new PlayerLoginSvr { isid = 7, iroleLev = 31, szroleName = "Kestrel" });
 			reply.astLoginSvrList.Add(new PlayerLoginSvr { isid = 9, iloginTime = 1700000000 });
 
-			CSMsgBody read = Read<CSMsgBody>(Write(new CSMsgBody { stLoginRes = reply }));
+			CSMsgBody read = Wire.Read<CSMsgBody>(Wire.Write(new CSMsgBody { stLoginRes = reply }));
 
 			Assert.Null(read.stRegistRes);
 			Assert.Equal(-3, read.stLoginRes.iEno);
@@ -44,14 +29,14 @@ namespace Out.Tests
 		[Fact]
 		public void EmptyMessageBodyWritesZeroBytes()
 		{
-			Assert.Empty(Write(new CSMsgBody()));
+			Assert.Empty(Wire.Write(new CSMsgBody()));
 		}
 
 		[Fact]
 		public void FieldUnknownToTheReaderSurvivesReadAndWrite()
 		{
-			Direction direction = Read<Direction>(Write(new Position { x = 1.5f, y = -2f, z = 8.25f }));
-			Position position = Read<Position>(Write(direction));
+			Direction direction = Wire.Read<Direction>(Wire.Write(new Position { x = 1.5f, y = -2f, z = 8.25f }));
+			Position position = Wire.Read<Position>(Wire.Write(direction));
 
 			Assert.Equal(1.5f, direction.x);
 			Assert.Equal(-2f, position.y);

@@ -1,33 +1,22 @@
-using System.IO;
 using Out.ZaldeVex_PVP;
-using ProtoBuf;
 using Xunit;
 
 namespace Out.Tests
 {
 	public class PvpTests
 	{
-		static T RoundTrip<T>(T message)
-		{
-			using ( MemoryStream stream = new MemoryStream() ) {
-				Serializer.Serialize(stream, message);
-				stream.Position = 0;
-				return Serializer.Deserialize<T>(stream);
-			}
-		}
-
 		[Fact]
 		public void MatchRequestAndNotifyReadBackWithTheirPayloads()
 		{
-			CSMatchReq request = RoundTrip(new CSMatchReq {
+			CSMatchReq request = Wire.Read<CSMatchReq>(Wire.Write(new CSMatchReq {
 				dwOperation = 5,
 				stCommon = new CSMatchCommon { iPVPID = 88, dwTime = 120, dwSequence = 3 },
 				stJoinReq = new CSMatchJoinReq { iPVPMode = 2, iMatchID = 901, iActorID = 4021 }
-			});
-			CSMatchNotify notify = RoundTrip(new CSMatchNotify {
+			}));
+			CSMatchNotify notify = Wire.Read<CSMatchNotify>(Wire.Write(new CSMatchNotify {
 				stCommon = new CSMatchCommon { iPVPID = 88 },
 				stPlayerOutNotify = new CSMatchPlayerOutNotify { iRoomID = 14, iPVPID = 88 }
-			});
+			}));
 
 			Assert.Equal(5u, request.dwOperation);
 			Assert.Equal(88, request.stCommon.iPVPID);
